@@ -42,4 +42,20 @@ namespace Com.Calvolor.J2xx.Interfaces
 		int WriteEx (int p0, int p1, byte[] p2, int p3, int[] p4);
 
 	}
+
+	[global::Android.Runtime.Register ("com/calvolor/j2xx/interfaces/I2cMaster", DoNotGenerateAcw=true)]
+	internal class II2cMasterInvoker : JavaInvoker, II2cMaster
+	{
+		public II2cMasterInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public int GetStatus (int p0, byte[] p1) => CallInt ("getStatus", "(I[B)I", p0, p1);
+		public int Init (int p0) => CallInt ("init", "(I)I", p0);
+		public int Read (int p0, byte[] p1, int p2, int[] p3) => CallInt ("read", "(I[BI[I)I", p0, p1, p2, p3);
+		public int ReadEx (int p0, int p1, byte[] p2, int p3, int[] p4) => CallInt ("readEx", "(II[BI[I)I", p0, p1, p2, p3, p4);
+		public int Reset () => CallInt ("reset", "()I");
+		public int Write (int p0, byte[] p1, int p2, int[] p3) => CallInt ("write", "(I[BI[I)I", p0, p1, p2, p3);
+		public int WriteEx (int p0, int p1, byte[] p2, int p3, int[] p4) => CallInt ("writeEx", "(II[BI[I)I", p0, p1, p2, p3, p4);
+	}
 }

@@ -42,4 +42,19 @@ namespace Com.Calvolor.J2xx.Interfaces
 		int Write (byte[] p0, int p1, int[] p2);
 
 	}
+
+	[global::Android.Runtime.Register ("com/calvolor/j2xx/interfaces/I2cSlave", DoNotGenerateAcw=true)]
+	internal class II2cSlaveInvoker : JavaInvoker, II2cSlave
+	{
+		public II2cSlaveInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public int GetAddress (int[] p0) => CallInt ("getAddress", "([I)I", p0);
+		public int Init () => CallInt ("init", "()I");
+		public int Read (byte[] p0, int p1, int[] p2) => CallInt ("read", "([BI[I)I", p0, p1, p2);
+		public int Reset () => CallInt ("reset", "()I");
+		public int SetAddress (int p0) => CallInt ("setAddress", "(I)I", p0);
+		public int Write (byte[] p0, int p1, int[] p2) => CallInt ("write", "([BI[I)I", p0, p1, p2);
+	}
 }

@@ -45,4 +45,20 @@ namespace Com.Calvolor.J2xx.Interfaces
 		int SingleWrite (byte[] p0, int p1, int[] p2, bool p3);
 
 	}
+
+	[global::Android.Runtime.Register ("com/calvolor/j2xx/interfaces/SpiMaster", DoNotGenerateAcw=true)]
+	internal class ISpiMasterInvoker : JavaInvoker, ISpiMaster
+	{
+		public ISpiMasterInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public int Init (int p0, int p1, int p2, int p3, sbyte p4) => CallInt ("init", "(IIIIB)I", p0, p1, p2, p3, p4);
+		public int MultiReadWrite (byte[] p0, byte[] p1, int p2, int p3, int p4, int[] p5) => CallInt ("multiReadWrite", "([B[BIII[I)I", p0, p1, p2, p3, p4, p5);
+		public int Reset () => CallInt ("reset", "()I");
+		public int SetLines (int p0) => CallInt ("setLines", "(I)I", p0);
+		public int SingleRead (byte[] p0, int p1, int[] p2, bool p3) => CallInt ("singleRead", "([BI[IZ)I", p0, p1, p2, p3);
+		public int SingleReadWrite (byte[] p0, byte[] p1, int p2, int[] p3, bool p4) => CallInt ("singleReadWrite", "([B[BI[IZ)I", p0, p1, p2, p3, p4);
+		public int SingleWrite (byte[] p0, int p1, int[] p2, bool p3) => CallInt ("singleWrite", "([BI[IZ)I", p0, p1, p2, p3);
+	}
 }

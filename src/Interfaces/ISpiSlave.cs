@@ -36,4 +36,19 @@ namespace Com.Calvolor.J2xx.Interfaces
 		int Write (byte[] p0, int p1, int[] p2);
 
 	}
+
+	[global::Android.Runtime.Register ("com/calvolor/j2xx/interfaces/SpiSlave", DoNotGenerateAcw=true)]
+	internal class ISpiSlaveInvoker : JavaInvoker, ISpiSlave
+	{
+		public ISpiSlaveInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		public int GetRxStatus (int[] p0) => CallInt ("getRxStatus", "([I)I", p0);
+		public int Init () => CallInt ("init", "()I");
+		public int Read (byte[] p0, int p1, int[] p2) => CallInt ("read", "([BI[I)I", p0, p1, p2);
+		public int Reset () => CallInt ("reset", "()I");
+		public int SetMode (int p0, int p1) => CallInt ("setMode", "(II)I", p0, p1);
+		public int Write (byte[] p0, int p1, int[] p2) => CallInt ("write", "([BI[I)I", p0, p1, p2);
+	}
 }

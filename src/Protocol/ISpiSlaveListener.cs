@@ -16,4 +16,24 @@ namespace Com.Calvolor.J2xx.Protocol
 		bool OnDataReceived (global::Com.Calvolor.J2xx.Protocol.SpiSlaveResponseEvent p0);
 
 	}
+
+	[global::Android.Runtime.Register ("com/calvolor/j2xx/protocol/SpiSlaveListener", DoNotGenerateAcw=true)]
+	internal class ISpiSlaveListenerInvoker : JavaInvoker, ISpiSlaveListener
+	{
+		public ISpiSlaveListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static Delegate GetOnDataReceived_Lcom_calvolor_j2xx_protocol_SpiSlaveResponseEvent_Handler () =>
+			new Func<IntPtr, IntPtr, IntPtr, bool> (n_OnDataReceived_Lcom_calvolor_j2xx_protocol_SpiSlaveResponseEvent_);
+
+		static bool n_OnDataReceived_Lcom_calvolor_j2xx_protocol_SpiSlaveResponseEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = GetObject<ISpiSlaveListener> (native__this, JniHandleOwnership.DoNotTransfer);
+			var p0 = GetObject<SpiSlaveResponseEvent> (native_p0, JniHandleOwnership.DoNotTransfer);
+			return __this.OnDataReceived (p0);
+		}
+
+		public bool OnDataReceived (SpiSlaveResponseEvent p0) => Call ("OnDataReceived", "(Lcom/calvolor/j2xx/protocol/SpiSlaveResponseEvent;)Z", [p0], JNIEnv.CallBooleanMethod);
+	}
 }
