@@ -1,4 +1,4 @@
-// Stand-in for the Mono.Android that the binding uses. No Java VM: a handle is a key in a table of objects.
+// Stand-in for the Mono.Android types that the binding uses. No Java VM: a handle is a key in a table of objects.
 using System;
 using System.Collections.Generic;
 using System.Linq;
